@@ -4,7 +4,7 @@ using System.Reflection;
 using UnityEngine;
 
 public static class Example {
-	public static MonoBehaviour[] Play(int frames) {
+	public static MonoBehaviour[] Play (int frames) {
 		MonoBehaviour[] scene = {
 			new SizeChange { speed = 0.5f, min = 1, max = 2 },
 			new Turtle { Down = true },
@@ -16,13 +16,13 @@ public static class Example {
 		return scene;
 	}
 
-	static void Call(MonoBehaviour[] scene, string name) {
+	static void Call (MonoBehaviour[] scene, string name) {
 		foreach (MonoBehaviour o in scene) {
 			if (!o.destroyed) o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, null);
 		}
 	}
 
-	static void Main() {
+	static void Main () {
 		foreach (MonoBehaviour o in Play(30)) Console.WriteLine($"{o.GetType().Name} {o.position} {o.localScale} destroyed: {o.destroyed}");
 	}
 }
